@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.SteamCuring.Localization;
+
+public class SteamCuringResource
+{
+}

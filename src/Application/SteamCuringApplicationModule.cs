@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.SteamCuring;
+
+[DependsOn(typeof(SteamCuringApplicationContractsModule))]
+public class SteamCuringApplicationModule : AbpModule
+{
+}
