@@ -29,11 +29,11 @@ public class IndexModel : SteamCuringPageModel
     /// </summary>
     public virtual async Task OnGetAsync()
     {
-        var list = await _clientService.GetAllListAsync();
+        var clients = await _clientService.GetAllListAsync();
         // Both lists are copied to List so the view can index and count them.
-        ClientList = list.Items.ToList();
+        ClientList = clients.Items.ToList();
         
-        var list2 = await _beamInfoService.GetExtraPropertieListAsync();
-        BeamInfoExtraPropertieList = list2.Items.ToList();
+        var extraProperties = await _beamInfoService.GetExtraPropertieListAsync();
+        BeamInfoExtraPropertieList = extraProperties.Items.ToList();
     }
 }
